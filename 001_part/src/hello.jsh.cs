@@ -5,7 +5,7 @@ using com.ms.vjsharp.util;
 
 public class hello
 {
-    public static void main(System.String[] args)
+    public static void Main(System.String[] args)
     {
         // The class constructor of ObjectImpl is forced to run before any output, so the J#
         // runtime's static setup is in place before the program uses it.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 [com.ms.vjsharp.cor.JavaFlags(32)]
 public class App {
-	public static void  main(String[] args) {
+	public static void  Main(String[] args) {
         // Forces the ObjectImpl static constructor to run before any window is created, so the J#
         // runtime is initialised before the form's code runs.
         System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(com.ms.vjsharp.lang.ObjectImpl).TypeHandle);

@@ -4,11 +4,6 @@ using System.Drawing;
 
 public partial class HelloWin : Form {
 
-	public HelloWin() {
-		//フォーム初期化
-		this.InitForm();
-	}
-
 	private void InitForm() {
 
 //
@@ -31,29 +26,29 @@ public partial class HelloWin : Form {
 //　コントローラの追加
 //
 		//ラベル
-		MsgLbl = new Label();
-		MsgLbl.Name = "MsgLbl";
-		MsgLbl.Text = "Label";
-		MsgLbl.AutoSize = true;
+		msglbl = new Label();
+		msglbl.Name = "MsgLbl";
+		msglbl.Text = "Label";
+		msglbl.AutoSize = true;
 		// Centring uses the label's size at this point, before it is added to the form; with
 		// AutoSize it may later resize to fit its text, so the label can end up off-centre.
-		MsgLbl.Location = new Point(Convert.ToInt32(Math.Round((ClientSize.Width - MsgLbl.Size.Width) / 2.0)), 10);
+		msglbl.Location = new Point(Convert.ToInt32(Math.Round((ClientSize.Width - msglbl.Size.Width) / 2.0)), 10);
 		//作成したコントローラをフォームに追加
-		this.Controls.Add(MsgLbl);
+		this.Controls.Add(msglbl);
 
 		//ボタン
-		CloseBtn = new Button();
+		closebtn = new Button();
 		//ボタンのタイトル
-		CloseBtn.Text = "閉じる(&C)";
+		closebtn.Text = "閉じる(&C)";
 		//サイズ
-		CloseBtn.Size = new Size(80, 22);
+		closebtn.Size = new Size(80, 22);
 		//位置
-		CloseBtn.Location = new Point(Convert.ToInt32(Math.Round((ClientSize.Width - CloseBtn.Size.Width) / 2.0)), ClientSize.Height - CloseBtn.Size.Height - 10);
+		closebtn.Location = new Point(Convert.ToInt32(Math.Round((ClientSize.Width - closebtn.Size.Width) / 2.0)), ClientSize.Height - closebtn.Size.Height - 10);
 
 		//ボタンをクリックした時の処理
-		CloseBtn.Click += new EventHandler(CloseBtn_Click);
+		closebtn.Click += new EventHandler(CloseBtn_Click);
 		//作成したコントローラをフォームに追加
-		this.Controls.Add(CloseBtn);
+		this.Controls.Add(closebtn);
 
 	}
 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System;
 
 [Serializable()]
-public class HelloWin : Form {
+public partial class HelloWin : Form {
     private Button closebtn;
     private Label msglbl;
     static HelloWin() {}

@@ -10,13 +10,13 @@ namespace HelloW
             try
             {
                 // Build the full path to calc.exe using Environment.SystemDirectory.
-                string range = Environment.SystemDirectory + "\\calc.exe";
-                ProcessStartInfo dashed = new ProcessStartInfo(range);
-                Process another = new Process();
-                another.StartInfo = dashed;
-                another.Start();
+                string calcPath = Environment.SystemDirectory + "\\calc.exe";
+                ProcessStartInfo startInfo = new ProcessStartInfo(calcPath);
+                Process calc = new Process();
+                calc.StartInfo = startInfo;
+                calc.Start();
                 // Blocks until the started process exits, so the tool ends only after that.
-                another.WaitForExit();
+                calc.WaitForExit();
             }
             catch (Exception ex)
             {

@@ -10,7 +10,7 @@ public class hello
         // The class constructor of ObjectImpl is forced to run before any output, so the J#
         // runtime's static setup is in place before the program uses it.
         System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(ObjectImpl).TypeHandle);
-        System.Console.WriteLine((System.String)"hello, world.");
+        System.Console.WriteLine("hello, world.");
         // This must stay the last step of main so that the J# runtime is cleaned up only after the
         // program's work is done.
         Utilities.cleanupAfterMainReturns();
@@ -25,13 +25,13 @@ public class hello
     [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone()
     {
-        global::com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
-        return (object)base.MemberwiseClone();
+        ObjectImpl.clone(this);
+        return base.MemberwiseClone();
     }
 
     [JavaFlags(4227073)]
     public override System.String ToString()
     {
-        return (System.String)global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
+        return ObjectImpl.jloToString(this);
     }
 }

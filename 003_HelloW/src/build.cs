@@ -14,8 +14,7 @@ class Module
         // Run blocks until the message loop ends, so the zero exit code is returned only after the
         // window closes.
         Application.Run (new HelloWin());
-		Int32 ret = 0;
-		return ret;
+		return 0;
 	}
 }
 
